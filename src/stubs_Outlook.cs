@@ -1,0 +1,452 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+
+namespace Outlook97
+{
+	#region _IUserProperty
+	/// <summary>
+	///	Defines the Outlook97._IUserProperty interface.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)16)]
+	[GuidAttribute("00063142-0000-0000-C000-000000000046")]
+	[DefaultMemberAttribute("Value")]
+	public interface _IUserProperty
+	{
+		/// <summary>
+		/// Delete method.
+		/// </summary>
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		void Delete();
+		/// <summary>
+		/// Formula property.
+		/// </summary>
+		[DispIdAttribute(103)]
+		string Formula
+		{
+			// The marshaller copies the returned BSTR into a managed string and frees the native
+			// copy; a null BSTR arrives as null.
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			// The managed string is passed as a BSTR for the duration of the call; a null string
+			// crosses as a null BSTR.
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Name property.
+		/// </summary>
+		[DispIdAttribute(12289)]
+		string Name
+		{
+			// Read-only here, since no setter is declared.
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Parent property.
+		/// </summary>
+		[DispIdAttribute(61441)]
+		object Parent
+		{
+			// Comes back late-bound as IDispatch, so the owner's concrete type is not known
+			// statically and callers must cast it.
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Type property.
+		/// </summary>
+		[DispIdAttribute(109)]
+		OlUserPropertyType Type
+		{
+			// Read-only, so a property's type cannot be changed through this interface. The enum
+			// crosses as its underlying integer, so no MarshalAs is needed.
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// ValidationFormula property.
+		/// </summary>
+		[DispIdAttribute(104)]
+		string ValidationFormula
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// ValidationText property.
+		/// </summary>
+		[DispIdAttribute(105)]
+		string ValidationText
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Value property.
+		/// </summary>
+		[DispIdAttribute(0)]
+		object Value
+		{
+			// Struct on an object means VARIANT. With DispId 0 and the interface's DefaultMember
+			// this is the default member, so late-bound code that reads the property object
+			// without naming a member gets Value.
+			[return: MarshalAs(UnmanagedType.Struct)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			[param: In, MarshalAs(UnmanagedType.Struct)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
+	}
+
+	#endregion
+
+	#region _MeetingCanceledItem
+
+
+	/// <summary>
+	/// Coclass for a meeting cancellation. TypeLibType 18 combines FCanCreate and FHidden.
+	/// ClassInterface 0 is None, so no class interface is generated and calls go through the
+	/// implemented interfaces. The source-interface string is a null-separated list ending in a
+	/// double null, and here it names one event interface, surfaced through _DItemEvents_Event. The
+	/// GUID is the CLSID used for activation and must match the registered class.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)18)]
+	[GuidAttribute("00061040-0000-0000-C000-000000000046")]
+	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
+	[ClassInterfaceAttribute((short)0)]
+	public class _MeetingCanceledItemClass : _DMeetingCanceledItem, _MeetingCanceledItem, _DItemEvents_Event 
+	{
+
+		/// <summary>
+		/// Each member is extern with InternalCall, so the runtime forwards the call to the
+		/// underlying COM object. Signatures and DispIds must therefore match the type library, and
+		/// the same DispIds recur in every item class in this file.
+		/// </summary>
+		[DispIdAttribute(61475)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Close ([In]  OlInspectorClose SaveMode);
+            
+		/// <summary>
+		/// The copy comes back late-bound as IDispatch and must be cast by the caller.
+		/// </summary>
+		[DispIdAttribute(61490)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy ();
+            
+		[DispIdAttribute(61514)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Delete ();
+            
+		/// <summary>
+		/// To omit Modal, callers pass Type.Missing, which crosses as a missing-argument VARIANT
+		/// rather than as false.
+		/// </summary>
+		[DispIdAttribute(61606)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Display ([In, Optional, MarshalAs(UnmanagedType.Struct)]  object Modal);
+            
+		/// <summary>
+		/// DestFldr crosses as an interface pointer. The result comes back late-bound and must be
+		/// cast.
+		/// </summary>
+		[DispIdAttribute(61492)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Move ([In, MarshalAs(UnmanagedType.Interface)]  MAPIFolder DestFldr);
+            
+		[DispIdAttribute(61512)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Save ();
+            
+		/// <summary>
+		/// Type is an optional VARIANT. Pass Type.Missing to leave the format to the object.
+		/// </summary>
+		[DispIdAttribute(61521)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void SaveAs ([In, MarshalAs(UnmanagedType.BStr)]  string Path, [In, Optional, MarshalAs(UnmanagedType.Struct)]  object Type);
+            
+		[DispIdAttribute(61491)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void PrintOut ();
+            
+		/// <summary>
+		/// Under COM interop defaults the bool crosses as a VARIANT_BOOL. The result is typed as
+		/// the AppointmentItem interface, so no cast is needed.
+		/// </summary>
+		[DispIdAttribute(63328)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern AppointmentItem GetAssociatedAppointment ([In]  bool AddToCalendar);
+            
+		[DispIdAttribute(61557)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Send ();
+
+
+	}
+
+	#endregion
+
+	#region _MeetingRequestAcceptedItem
+
+
+	/// <summary>
+	/// Coclass for an accepted meeting response, with the same layout, event source and DispIds as
+	/// the cancellation class. Only the CLSID differs, and it must match the registered class.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)18)]
+	[GuidAttribute("00061042-0000-0000-C000-000000000046")]
+	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
+	[ClassInterfaceAttribute((short)0)]
+	public class _MeetingRequestAcceptedItemClass : _DMeetingRequestAcceptedItem, _MeetingRequestAcceptedItem, _DItemEvents_Event 
+	{
+
+		[DispIdAttribute(61475)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Close ([In]  OlInspectorClose SaveMode);
+            
+		[DispIdAttribute(61490)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy ();
+            
+		[DispIdAttribute(61514)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Delete ();
+            
+		[DispIdAttribute(61606)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Display ([In, Optional, MarshalAs(UnmanagedType.Struct)]  object Modal);
+            
+		[DispIdAttribute(61492)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Move ([In, MarshalAs(UnmanagedType.Interface)]  MAPIFolder DestFldr);
+            
+		[DispIdAttribute(61512)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Save ();
+            
+		[DispIdAttribute(61521)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void SaveAs ([In, MarshalAs(UnmanagedType.BStr)]  string Path, [In, Optional, MarshalAs(UnmanagedType.Struct)]  object Type);
+            
+		[DispIdAttribute(61491)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void PrintOut ();
+            
+		[DispIdAttribute(63328)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern AppointmentItem GetAssociatedAppointment ([In]  bool AddToCalendar);
+            
+		[DispIdAttribute(61557)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Send ();
+
+
+	}
+
+	#endregion
+
+	#region _MeetingRequestDeclinedItem
+
+
+	/// <summary>
+	/// Coclass for a declined meeting response, laid out like the accepted class. Its CLSID must
+	/// match the registered class.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)18)]
+	[GuidAttribute("00061043-0000-0000-C000-000000000046")]
+	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
+	[ClassInterfaceAttribute((short)0)]
+	public class _MeetingRequestDeclinedItemClass : _DMeetingRequestDeclinedItem, _MeetingRequestDeclinedItem, _DItemEvents_Event 
+	{
+
+		[DispIdAttribute(61475)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Close ([In]  OlInspectorClose SaveMode);
+            
+		[DispIdAttribute(61490)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy ();
+            
+		[DispIdAttribute(61514)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Delete ();
+            
+		[DispIdAttribute(61606)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Display ([In, Optional, MarshalAs(UnmanagedType.Struct)]  object Modal);
+            
+		[DispIdAttribute(61492)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Move ([In, MarshalAs(UnmanagedType.Interface)]  MAPIFolder DestFldr);
+            
+		[DispIdAttribute(61512)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Save ();
+            
+		[DispIdAttribute(61521)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void SaveAs ([In, MarshalAs(UnmanagedType.BStr)]  string Path, [In, Optional, MarshalAs(UnmanagedType.Struct)]  object Type);
+            
+		[DispIdAttribute(61491)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void PrintOut ();
+            
+		[DispIdAttribute(63328)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern AppointmentItem GetAssociatedAppointment ([In]  bool AddToCalendar);
+            
+		[DispIdAttribute(61557)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Send ();
+
+
+	}
+
+	#endregion
+
+	#region _MeetingRequestTentativeItem
+
+
+	/// <summary>
+	/// Coclass for a tentative meeting response, laid out like the accepted class. Its CLSID must
+	/// match the registered class.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)18)]
+	[GuidAttribute("00061044-0000-0000-C000-000000000046")]
+	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
+	[ClassInterfaceAttribute((short)0)]
+	public class _MeetingRequestTentativeItemClass : _DMeetingRequestTentativeItem, _MeetingRequestTentativeItem, _DItemEvents_Event 
+	{
+
+		[DispIdAttribute(61475)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Close ([In]  OlInspectorClose SaveMode);
+            
+		[DispIdAttribute(61490)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy ();
+            
+		[DispIdAttribute(61514)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Delete ();
+            
+		[DispIdAttribute(61606)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Display ([In, Optional, MarshalAs(UnmanagedType.Struct)]  object Modal);
+            
+		[DispIdAttribute(61492)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Move ([In, MarshalAs(UnmanagedType.Interface)]  MAPIFolder DestFldr);
+            
+		[DispIdAttribute(61512)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Save ();
+            
+		[DispIdAttribute(61521)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void SaveAs ([In, MarshalAs(UnmanagedType.BStr)]  string Path, [In, Optional, MarshalAs(UnmanagedType.Struct)]  object Type);
+            
+		[DispIdAttribute(61491)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void PrintOut ();
+            
+		[DispIdAttribute(63328)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern AppointmentItem GetAssociatedAppointment ([In]  bool AddToCalendar);
+            
+		[DispIdAttribute(61557)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Send ();
+
+
+	}
+
+	#endregion
+
+	#region _OfficeDocumentItem
+
+
+	/// <summary>
+	/// Coclass for an attached office document. It shares the common item members and DispIds with
+	/// the meeting classes but declares neither Send nor GetAssociatedAppointment. Its CLSID must
+	/// match the registered class.
+	/// </summary>
+	[ComImport()]
+	[TypeLibTypeAttribute((short)18)]
+	[GuidAttribute("00061061-0000-0000-C000-000000000046")]
+	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
+	[ClassInterfaceAttribute((short)0)]
+	public class _OfficeDocumentItemClass : _DOfficeDocumentItem, _OfficeDocumentItem, _DItemEvents_Event 
+	{
+
+		[DispIdAttribute(61475)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Close ([In]  OlInspectorClose SaveMode);
+            
+		[DispIdAttribute(61490)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy ();
+            
+		[DispIdAttribute(61514)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Delete ();
+            
+		[DispIdAttribute(61606)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Display ([In, Optional, MarshalAs(UnmanagedType.Struct)]  object Modal);
+            
+		[DispIdAttribute(61492)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Move ([In, MarshalAs(UnmanagedType.Interface)]  MAPIFolder DestFldr);
+            
+		[DispIdAttribute(61512)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void Save ();
+            
+		[DispIdAttribute(61521)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void SaveAs ([In, MarshalAs(UnmanagedType.BStr)]  string Path, [In, Optional, MarshalAs(UnmanagedType.Struct)]  object Type);
+            
+		[DispIdAttribute(61491)]
+		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		public virtual extern void PrintOut ();
+
+
+	}
+
+	#endregion
+}
