@@ -449,4 +449,269 @@ namespace Outlook97
 	}
 
 	#endregion
+
+	#region OlInspectorClose
+	/// <summary>
+	///	Defines the Outlook97.OlInspectorClose enumeration.
+	/// </summary>
+	public enum OlInspectorClose
+	{
+		/// <summary>
+		/// Save unsaved changes when the item closes.
+		/// </summary>
+		olSave,
+		/// <summary>
+		/// Close without saving.
+		/// </summary>
+		olDiscard
+	}
+
+	#endregion
+
+	#region OlItems
+	/// <summary>
+	///	Defines the Outlook97.OlItems enumeration.
+	/// </summary>
+	public enum OlItems
+	{
+	}
+
+	#endregion
+
+	#region OlImportance
+	/// <summary>
+	///	Defines the Outlook97.OlImportance enumeration.
+	/// </summary>
+	public enum OlImportance
+	{
+	}
+
+	#endregion
+
+	#region OlSensitivity
+	/// <summary>
+	///	Defines the Outlook97.OlSensitivity enumeration.
+	/// </summary>
+	public enum OlSensitivity
+	{
+	}
+
+	#endregion
+
+	#region OlUserPropertyType
+	/// <summary>
+	///	Defines the Outlook97.OlUserPropertyType enumeration.
+	/// </summary>
+	public enum OlUserPropertyType
+	{
+	}
+
+	#endregion
+
+	#region MAPIFolder
+	/// <summary>
+	///	Defines the Outlook97.MAPIFolder interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063106-0000-0000-C000-000000000046")]
+	public interface MAPIFolder : _IMAPIFolder
+	{
+	}
+
+	#endregion
+
+	#region _MeetingCanceledItem
+	/// <summary>
+	///	Defines the Outlook97._MeetingCanceledItem interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063028-0000-0000-C000-000000000046")]
+	[CoClassAttribute(typeof(_MeetingCanceledItemClass))]
+	public interface _MeetingCanceledItem : _DMeetingCanceledItem, _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region _MeetingRequestAcceptedItem
+	/// <summary>
+	///	Defines the Outlook97._MeetingRequestAcceptedItem interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063030-0000-0000-C000-000000000046")]
+	[CoClassAttribute(typeof(_MeetingRequestAcceptedItemClass))]
+	public interface _MeetingRequestAcceptedItem : _DMeetingRequestAcceptedItem, _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region _MeetingRequestDeclinedItem
+	/// <summary>
+	///	Defines the Outlook97._MeetingRequestDeclinedItem interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063031-0000-0000-C000-000000000046")]
+	[CoClassAttribute(typeof(_MeetingRequestDeclinedItemClass))]
+	public interface _MeetingRequestDeclinedItem : _DMeetingRequestDeclinedItem, _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region _MeetingRequestTentativeItem
+	/// <summary>
+	///	Defines the Outlook97._MeetingRequestTentativeItem interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063032-0000-0000-C000-000000000046")]
+	[CoClassAttribute(typeof(_MeetingRequestTentativeItemClass))]
+	public interface _MeetingRequestTentativeItem : _DMeetingRequestTentativeItem, _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region _OfficeDocumentItem
+	/// <summary>
+	///	Defines the Outlook97._OfficeDocumentItem interface.
+	/// </summary>
+	[ComImport()]
+	[GuidAttribute("00063020-0000-0000-C000-000000000046")]
+	[CoClassAttribute(typeof(_OfficeDocumentItemClass))]
+	public interface _OfficeDocumentItem : _DOfficeDocumentItem, _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region _DItemEvents_Event
+	/// <summary>
+	///	Defines the Outlook97._DItemEvents_Event interface.
+	/// </summary>
+	public interface _DItemEvents_Event
+	{
+	}
+
+	#endregion
+
+	#region Application
+	/// <summary>
+	///	Defines the Outlook97.Application interface.
+	/// </summary>
+	public interface Application
+	{
+	}
+
+	#endregion
+
+	#region AppointmentItem
+	/// <summary>
+	///	Defines the Outlook97.AppointmentItem interface.
+	/// </summary>
+	public interface AppointmentItem
+	{
+	}
+
+	#endregion
+
+	#region MailItem
+	/// <summary>
+	///	Defines the Outlook97.MailItem interface.
+	/// </summary>
+	public interface MailItem
+	{
+	}
+
+	#endregion
+
+	#region Folders
+	/// <summary>
+	///	Defines the Outlook97.Folders interface.
+	/// </summary>
+	public interface Folders
+	{
+	}
+
+	#endregion
+
+	#region Items
+	/// <summary>
+	///	Defines the Outlook97.Items interface.
+	/// </summary>
+	public interface Items
+	{
+	}
+
+	#endregion
+
+	#region Explorer
+	/// <summary>
+	///	Defines the Outlook97.Explorer interface.
+	/// </summary>
+	public interface Explorer
+	{
+	}
+
+	#endregion
+
+	#region Inspector
+	/// <summary>
+	///	Defines the Outlook97.Inspector interface.
+	/// </summary>
+	public interface Inspector
+	{
+	}
+
+	#endregion
+
+	#region Actions
+	/// <summary>
+	///	Defines the Outlook97.Actions interface.
+	/// </summary>
+	public interface Actions
+	{
+	}
+
+	#endregion
+
+	#region Attachments
+	/// <summary>
+	///	Defines the Outlook97.Attachments interface.
+	/// </summary>
+	public interface Attachments
+	{
+	}
+
+	#endregion
+
+	#region Recipients
+	/// <summary>
+	///	Defines the Outlook97.Recipients interface.
+	/// </summary>
+	public interface Recipients
+	{
+	}
+
+	#endregion
+
+	#region UserProperties
+	/// <summary>
+	///	Defines the Outlook97.UserProperties interface.
+	/// </summary>
+	public interface UserProperties
+	{
+	}
+
+	#endregion
+
+	#region FormDescription
+	/// <summary>
+	///	Defines the Outlook97.FormDescription interface.
+	/// </summary>
+	public interface FormDescription
+	{
+	}
+
+	#endregion
 }
