@@ -68,7 +68,7 @@ namespace Outlook97.Stubs {
         }
 
         public void Delete() {
-            (parent?.Folders ?? client.Folders).Remove(this);
+            Siblings.Remove(this);
         }
 
         public void Display() {
@@ -80,9 +80,14 @@ namespace Outlook97.Stubs {
             return new Window(this);
         }
 
+        /// <summary>
+        /// The folders this one sits among: its parent's subfolders, or the client's at the top.
+        /// </summary>
+        private Collection Siblings => parent?.Folders ?? client.Folders;
+
         private void PutUnder(Folder folder) {
             parent = folder;
-            (parent?.Folders ?? client.Folders).Add(this);
+            Siblings.Add(this);
         }
     }
 }
