@@ -19,9 +19,6 @@ public class RuleTests
 
     static int DispIdOf(MemberInfo member) => member.GetCustomAttribute<DispIdAttribute>()!.Value;
 
-    static MethodInfo[] Declared(string name) =>
-        ItemTypes.SelectMany(t => t.GetMethods()).Where(m => m.Name == name).ToArray();
-
     [Theory]
     [InlineData("Close", 0xf023)]
     [InlineData("Copy", 0xf032)]
@@ -43,7 +40,7 @@ public class RuleTests
     [InlineData("GetAssociatedAppointment", 0xf760, 9)]
     public void SubmitAndAppointmentLookupKeepTheirDispIdWhereverDeclared(string name, int dispId, int declarations)
     {
-        var methods = Declared(name);
+        var methods = ItemTypes.SelectMany(t => t.GetMethods()).Where(m => m.Name == name).ToArray();
         Assert.Equal(declarations, methods.Length);
         foreach (var method in methods)
             Assert.True(dispId == DispIdOf(method), $"{method.DeclaringType!.Name}.{name}");
