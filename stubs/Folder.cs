@@ -59,6 +59,9 @@ namespace Outlook97.Stubs {
             foreach (Item item in Items) {
                 copy.Add(item.Clone());
             }
+            foreach (Folder folder in Folders.ToList()) {
+                folder.CopyTo(copy);
+            }
             return copy;
         }
 

@@ -132,6 +132,8 @@ public class JobTests
     {
         MAPIFolder folder = archive;
         var kept = archive.Add(new Item(client) { Subject = "Old" });
+        var year = new Folder(client, archive, "2025", default, "IPM.Note");
+        year.Add(new Item(client) { Subject = "Older" });
 
         folder.Name = "Archive 2026";
         var copy = folder.CopyTo(inbox);
@@ -143,6 +145,10 @@ public class JobTests
         var copiedItem = (Item)Assert.Single(Contents(copy.Items));
         Assert.NotSame(kept, copiedItem);
         Assert.Equal("Old", copiedItem.Subject);
+        var copiedYear = (MAPIFolder)Assert.Single(Contents(copy.Folders));
+        Assert.NotSame(year, copiedYear);
+        Assert.Equal("2025", copiedYear.Name);
+        Assert.Equal("Older", ((Item)Assert.Single(Contents(copiedYear.Items))).Subject);
         Assert.Same(inbox, folder.Parent);
         Assert.Same(client, ((MAPIFolder)inbox).Parent);
         Assert.Equal(new object[] { client.Calendar, inbox }, Contents(client.Folders));
