@@ -2,7 +2,7 @@ namespace Outlook97 {
     /// <summary>
     /// Declared order is the vtable layout; the runtime calls each member by slot, so members must
     /// never be reordered, inserted or removed without matching the type library. The 16 in
-    /// TypeLibTypeAttribute is the dispatchable flag, so late-bound callers reach the same members
+    /// TypeLibTypeAttribute marks the interface hidden; late-bound callers reach the same members
     /// through their DispIds instead.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -1,7 +1,7 @@
 namespace Outlook97 {
     /// <summary>
     /// Same layout rule as the journal item: declared order is the vtable order, and 16 marks the
-    /// interface dispatchable, so members must keep their order and DispIds.
+    /// interface hidden; members must keep their order and DispIds.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("00063106-0000-0000-C000-000000000046")]
