@@ -8,36 +8,36 @@ namespace Outlook97 {
     /// </summary>
     [ComImport, InterfaceType(((short)(2))), TypeLibType(((short)(16))), GuidAttribute("00063032-0000-0000-C000-000000000046")]
     public interface _DMeetingRequestTentativeItem {
-        [DispId(((int)(0xf023))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);
         
         /// <summary>
         /// Copy hands back a new, separate late-bound object.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf032))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf032), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Copy();
         
-        [DispId(((int)(0xf04a))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf04a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
-        [DispId(((int)(0xf0a6))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf0a6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Display([In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Modal);
         
         /// <summary>
         /// Move returns the moved item as IDispatch; use that reference afterwards.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf034))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf034), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Move([In] [MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
         
-        [DispId(((int)(0xf048))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf048), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Save();
         
-        [DispId(((int)(0xf051))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf051), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] String Path, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Type);
         
-        [DispId(((int)(0xf033))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf033), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PrintOut();
         
         /// <summary>
@@ -45,13 +45,13 @@ namespace Outlook97 {
         /// calendar.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(0xf760))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf760), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         AppointmentItem GetAssociatedAppointment([In] bool AddToCalendar);
         
         /// <summary>
         /// Send shares DispId 0xf075 with Post on the post interface.
         /// </summary>
-        [DispId(((int)(0xf075))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf075), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Send();
     }
 }

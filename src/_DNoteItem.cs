@@ -13,39 +13,39 @@ namespace Outlook97 {
         /// The same DispIds are used for Close through PrintOut on every item interface here, so
         /// one caller can treat these items alike.
         /// </summary>
-        [DispId(((int)(0xf023))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);
         
         /// <summary>
         /// Copy hands back a new late-bound object; the copy is a separate item from this one.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf032))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf032), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Copy();
         
-        [DispId(((int)(0xf04a))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf04a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
         /// <summary>
         /// Modal is passed as a VARIANT; leave it out to let the client choose its default.
         /// </summary>
-        [DispId(((int)(0xf0a6))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf0a6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Display([In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Modal);
         
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf034))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf034), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Move([In] [MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
         
-        [DispId(((int)(0xf048))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf048), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Save();
         
         /// <summary>
         /// Type travels as a VARIANT and may be omitted; Path is marshaled as a BSTR.
         /// </summary>
-        [DispId(((int)(0xf051))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf051), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] String Path, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Type);
         
-        [DispId(((int)(0xf033))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf033), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PrintOut();
     }
 }

@@ -12,7 +12,7 @@ namespace Outlook97 {
         /// <summary>
         /// Close uses the same DispId as on the note, post, meeting and remote item interfaces.
         /// </summary>
-        [DispId(((int)(0xf023))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);
         
         /// <summary>
@@ -20,32 +20,32 @@ namespace Outlook97 {
         /// expect.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf032))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf032), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Copy();
         
-        [DispId(((int)(0xf04a))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf04a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
         /// <summary>
         /// Modal is sent as a VARIANT; omitting it leaves the choice to the client.
         /// </summary>
-        [DispId(((int)(0xf0a6))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf0a6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Display([In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Modal);
         
         /// <summary>
         /// Move returns the item as it now sits in DestFldr; use that reference after the move.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf034))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf034), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Move([In] [MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
         
-        [DispId(((int)(0xf048))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf048), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Save();
         
-        [DispId(((int)(0xf051))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf051), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] String Path, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Type);
         
-        [DispId(((int)(0xf033))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf033), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PrintOut();
     }
 }

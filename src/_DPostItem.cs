@@ -8,39 +8,39 @@ namespace Outlook97 {
     /// </summary>
     [ComImport, InterfaceType(((short)(2))), GuidAttribute("00063024-0000-0000-C000-000000000046")]
     public interface _DPostItem {
-        [DispId(((int)(0xf023))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);
         
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf032))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf032), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Copy();
         
-        [DispId(((int)(0xf04a))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf04a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
-        [DispId(((int)(0xf0a6))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf0a6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Display([In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Modal);
         
         /// <summary>
         /// Move returns the moved item; keep using that reference rather than the old one.
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(((int)(0xf034))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf034), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Object Move([In] [MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
         
-        [DispId(((int)(0xf048))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf048), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Save();
         
-        [DispId(((int)(0xf051))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf051), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SaveAs([In] [MarshalAs(UnmanagedType.BStr)] String Path, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object Type);
         
-        [DispId(((int)(0xf033))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf033), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PrintOut();
         
         /// <summary>
         /// Clears the index that ties this post to a conversation thread.
         /// </summary>
-        [DispId(((int)(0xf822))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf822), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ClearConversationIndex();
         
         /// <summary>
@@ -48,21 +48,21 @@ namespace Outlook97 {
         /// calls.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(0xf813))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf813), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         MailItem Forward();
         
         /// <summary>
         /// Post shares DispId 0xf075 with Send on the meeting reply interfaces, so a dispatch call
         /// by that id does the item's own submit action.
         /// </summary>
-        [DispId(((int)(0xf075))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf075), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Post();
         
         /// <summary>
         /// Reply returns the reply as a MailItem, not as a post.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(((int)(0xf810))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xf810), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         MailItem Reply();
     }
 }
