@@ -4,10 +4,10 @@ namespace Outlook97 {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Hidden in the type library (flag 16) and dispatch-only; the accepted reply to a meeting
+    /// Hidden in the type library and dispatch-only; the accepted reply to a meeting
     /// request, with the DispIds of the other replies.
     /// </summary>
-    [ComImport, GuidAttribute("00063030-0000-0000-C000-000000000046"), InterfaceType(((short)(2))), TypeLibType(((short)(16)))]
+    [ComImport, GuidAttribute("00063030-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DMeetingRequestAcceptedItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

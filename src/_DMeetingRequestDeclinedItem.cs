@@ -4,9 +4,9 @@ namespace Outlook97 {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Hidden in the type library (flag 16) and dispatch-only; only the DispIds bind calls.
+    /// Hidden in the type library and dispatch-only; only the DispIds bind calls.
     /// </summary>
-    [ComImport, GuidAttribute("00063031-0000-0000-C000-000000000046"), InterfaceType(((short)(2))), TypeLibType(((short)(16)))]
+    [ComImport, GuidAttribute("00063031-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DMeetingRequestDeclinedItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

@@ -7,7 +7,7 @@ namespace Outlook97 {
     /// Dispatch-only interface; a meeting request adds GetAssociatedAppointment to the shared item
     /// members.
     /// </summary>
-    [ComImport, InterfaceType(((short)(2))), GuidAttribute("00063029-0000-0000-C000-000000000046")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), GuidAttribute("00063029-0000-0000-C000-000000000046")]
     public interface _DMeetingRequestItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

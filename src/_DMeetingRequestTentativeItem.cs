@@ -4,9 +4,9 @@ namespace Outlook97 {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Hidden in the type library (flag 16); calls are bound by DispId through IDispatch only.
+    /// Hidden in the type library; calls are bound by DispId through IDispatch only.
     /// </summary>
-    [ComImport, InterfaceType(((short)(2))), TypeLibType(((short)(16))), GuidAttribute("00063032-0000-0000-C000-000000000046")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden), GuidAttribute("00063032-0000-0000-C000-000000000046")]
     public interface _DMeetingRequestTentativeItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

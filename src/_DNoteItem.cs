@@ -4,10 +4,10 @@ namespace Outlook97 {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2): calls go through IDispatch by DispId, so a
+    /// Dispatch-only interface: calls go through IDispatch by DispId, so a
     /// member's DispId must not change, while moving members around in the declaration is harmless.
     /// </summary>
-    [ComImport, GuidAttribute("00063025-0000-0000-C000-000000000046"), InterfaceType(((short)(2)))]
+    [ComImport, GuidAttribute("00063025-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DNoteItem {
         /// <summary>
         /// The same DispIds are used for Close through PrintOut on every item interface here, so

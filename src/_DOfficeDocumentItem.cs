@@ -4,10 +4,10 @@ namespace Outlook97 {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 16 marks this interface hidden in the type library; it is still dispatch-only,
+    /// FHidden marks this interface hidden in the type library; it is still dispatch-only,
     /// so callers depend on the DispIds alone.
     /// </summary>
-    [TypeLibType(((short)(16))), ComImport, GuidAttribute("00063020-0000-0000-C000-000000000046"), InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden), ComImport, GuidAttribute("00063020-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DOfficeDocumentItem {
         /// <summary>
         /// Close uses the same DispId as on the note, post, meeting and remote item interfaces.

@@ -6,7 +6,7 @@ namespace Outlook97 {
     /// <summary>
     /// Dispatch-only: each member is reached by DispId, not by its place in the declaration.
     /// </summary>
-    [ComImport, InterfaceType(((short)(2))), GuidAttribute("00063024-0000-0000-C000-000000000046")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), GuidAttribute("00063024-0000-0000-C000-000000000046")]
     public interface _DPostItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

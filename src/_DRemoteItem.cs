@@ -6,7 +6,7 @@ namespace Outlook97 {
     /// <summary>
     /// Dispatch-only interface holding just the members common to every item type here.
     /// </summary>
-    [ComImport, GuidAttribute("00063023-0000-0000-C000-000000000046"), InterfaceType(((short)(2)))]
+    [ComImport, GuidAttribute("00063023-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DRemoteItem {
         [DispId(0xf023), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Close([In] OlInspectorClose SaveMode);

@@ -1,12 +1,12 @@
 namespace Outlook97 {
     /// <summary>
     /// Declared order is the vtable layout; the runtime calls each member by slot, so members must
-    /// never be reordered, inserted or removed without matching the type library. The 16 in
+    /// never be reordered, inserted or removed without matching the type library. FHidden in
     /// TypeLibTypeAttribute marks the interface hidden; late-bound callers reach the same members
     /// through their DispIds instead.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("00063122-0000-0000-C000-000000000046")]
     public interface _IJournalItem {
         /// <summary>

@@ -1,11 +1,11 @@
 namespace Outlook97 {
     /// <summary>
-    /// Same layout rule as the journal item: declared order is the vtable order, and 16 marks the
+    /// Same layout rule as the journal item: declared order is the vtable order, and FHidden marks the
     /// interface hidden; members must keep their order and DispIds.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("00063106-0000-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _IMAPIFolder {
         [System.Runtime.InteropServices.DispIdAttribute(61440)]
         Application Application {

@@ -10,7 +10,7 @@ namespace Outlook97
 	///	Defines the Outlook97._IUserProperty interface.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)16)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00063142-0000-0000-C000-000000000046")]
 	[DefaultMemberAttribute("Value")]
 	public interface _IUserProperty
@@ -121,17 +121,17 @@ namespace Outlook97
 
 
 	/// <summary>
-	/// Coclass for a meeting cancellation. TypeLibType 18 combines FCanCreate and FHidden.
-	/// ClassInterface 0 is None, so no class interface is generated and calls go through the
+	/// Coclass for a meeting cancellation, creatable but hidden in the type library. With no
+	/// class interface generated (ClassInterfaceType.None), calls go through the
 	/// implemented interfaces. The source-interface string is a null-separated list ending in a
 	/// double null, and here it names one event interface, surfaced through _DItemEvents_Event. The
 	/// GUID is the CLSID used for activation and must match the registered class.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)18)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00061040-0000-0000-C000-000000000046")]
 	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
-	[ClassInterfaceAttribute((short)0)]
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	public class _MeetingCanceledItemClass : _DMeetingCanceledItem, _MeetingCanceledItem, _DItemEvents_Event 
 	{
 
@@ -214,10 +214,10 @@ namespace Outlook97
 	/// the cancellation class. Only the CLSID differs, and it must match the registered class.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)18)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00061042-0000-0000-C000-000000000046")]
 	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
-	[ClassInterfaceAttribute((short)0)]
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	public class _MeetingRequestAcceptedItemClass : _DMeetingRequestAcceptedItem, _MeetingRequestAcceptedItem, _DItemEvents_Event 
 	{
 
@@ -277,10 +277,10 @@ namespace Outlook97
 	/// match the registered class.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)18)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00061043-0000-0000-C000-000000000046")]
 	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
-	[ClassInterfaceAttribute((short)0)]
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	public class _MeetingRequestDeclinedItemClass : _DMeetingRequestDeclinedItem, _MeetingRequestDeclinedItem, _DItemEvents_Event 
 	{
 
@@ -340,10 +340,10 @@ namespace Outlook97
 	/// match the registered class.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)18)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00061044-0000-0000-C000-000000000046")]
 	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
-	[ClassInterfaceAttribute((short)0)]
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	public class _MeetingRequestTentativeItemClass : _DMeetingRequestTentativeItem, _MeetingRequestTentativeItem, _DItemEvents_Event 
 	{
 
@@ -404,10 +404,10 @@ namespace Outlook97
 	/// match the registered class.
 	/// </summary>
 	[ComImport()]
-	[TypeLibTypeAttribute((short)18)]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 	[GuidAttribute("00061061-0000-0000-C000-000000000046")]
 	[ComSourceInterfacesAttribute("Outlook97._DItemEvents\0\0")]
-	[ClassInterfaceAttribute((short)0)]
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
 	public class _OfficeDocumentItemClass : _DOfficeDocumentItem, _OfficeDocumentItem, _DItemEvents_Event 
 	{
 
