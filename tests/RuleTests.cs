@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Outlook97;
 using Xunit;
 
-// The rules that late-bound callers (job 9) and COM activation (job 10) rest on.
+// The rules that late-bound callers and COM activation rest on.
 public class RuleTests
 {
     static readonly Type[] ItemTypes =

@@ -6,16 +6,16 @@ using Outlook97;
 using Outlook97.Stubs;
 using Xunit;
 
-// One test a job (jobs 1 to 8): a caller's calls through the library's interfaces, into the
-// stand-in client.
-public class JobTests
+// One test for each thing a caller does with items, folders and custom fields, through the
+// library's interfaces, into the stand-in client.
+public class CallerTests
 {
     static readonly DateTime Nine = new DateTime(2026, 12, 13, 9, 0, 0);
 
     readonly Client client = new Client { Clock = () => Nine };
     readonly Folder inbox, archive;
 
-    public JobTests()
+    public CallerTests()
     {
         inbox = new Folder(client, null, "Inbox", default, "IPM.Note");
         archive = new Folder(client, null, "Archive", default, "IPM.Note");
